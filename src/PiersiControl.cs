@@ -81,7 +81,7 @@ namespace Lormebex.Piersi
     public int GetOproznienieIndex(int x, DataList zmiany)
     {
       int iter = 0;
-      for (int i=1; i <= x; i++)
+      for (int i=1; i < x; i++)
       {        
         if (zmiany[i].GetInt(ZmianyOgniskoweDataModule.ZMIANA_KEY) == 5)
         {
