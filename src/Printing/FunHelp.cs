@@ -18,7 +18,7 @@ namespace Lormebex.Printing
 
 		private static void WriteValue(Render render, string label, string value)
 		{
-			if (value == null || value == "")
+			if (AbstractDataModule.Empty(value))
 				return;
 			render.Font(Render.DefaultBoldFont);
 			render.Write(label);
