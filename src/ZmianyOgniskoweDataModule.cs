@@ -75,8 +75,8 @@ namespace Lormebex.Piersi
 
 				this[POLOZENIE_KEY] = GetRadioData(form.LokalizacjaGroup);
 				this[GODZINA_KEY] = form.GodzinaCombo.Text;
-				this[GLEBOKOSC_KEY] = (int)(form.GlebokoscOdPowierzchni.DoubleValue * 100d);
-				this[ODLEGLOSC_KEY] = (int)(form.Odleglosc.DoubleValue * 100d);
+				this[GLEBOKOSC_KEY] = (int)System.Math.Round(form.GlebokoscOdPowierzchni.DoubleValue * 100d);
+				this[ODLEGLOSC_KEY] = (int)System.Math.Round(form.Odleglosc.DoubleValue * 100d);
 				this[BRZEGI_KEY] = GetRadioData(form.BrzegiGroup);
 				this[CIEN_KEY] = GetRadioData(form.ZjawiskoAkustyczneGroup);
 				this[ECHA_WEWNETRZNE_KEY] = GetRadioData(form.WzorzecEchGroup);
@@ -87,9 +87,9 @@ namespace Lormebex.Piersi
 				this[INNE_KEY] = form.Inne.Text;
 				this[ZMIANA_KEY] = GetRadioData(form.TypZmianyGroup);
 				this[ZMIANA_PLYNOWA_KEY] = GetRadioData(form.PlynowaPanel);
-				this[WIELKOSC_X_KEY] = (int)(form.WielkoscX.DoubleValue * 100d);
-				this[WIELKOSC_Y_KEY] = (int)(form.WielkoscY.DoubleValue * 100d);
-				this[WIELKOSC_Z_KEY] = (int)(form.WielkoscZ.DoubleValue * 100d);
+				this[WIELKOSC_X_KEY] = (int)System.Math.Round(form.WielkoscX.DoubleValue * 100d);
+				this[WIELKOSC_Y_KEY] = (int)System.Math.Round(form.WielkoscY.DoubleValue * 100d);
+				this[WIELKOSC_Z_KEY] = (int)System.Math.Round(form.WielkoscZ.DoubleValue * 100d);
 				this[OBJETOSC_KEY] = form.Objetosc.Text;
 				this[DOPPLER_OB_KEY] = form.DopplerCheck.Checked;
 			}

@@ -33,7 +33,7 @@ namespace Lormebex.Tests
 			Assert.True(z.PlynowaPanel.Enabled);
 			Pomocnik.Kliknij(z.radioButton6);
 			z.GlebokoscOdPowierzchni.Text = "12,5";
-			z.WielkoscX.Text = "10";
+			z.WielkoscX.Text = "8,2";
 			z.WielkoscY.Text = "8";
 			Pomocnik.Kliknij(z.DopplerCheck);
 			Assert.True(z.DopplerGroup.Enabled);
@@ -43,7 +43,7 @@ namespace Lormebex.Tests
 
 			string raport = p.Raport();
 			Assert.Contains("Zmiany_ogniskowe:\n   1.Typ zmiany: lita. Lokalizacja: głebokość od powierzchni skóry 0 mm, ", raport);
-			Assert.Contains("\n   2.Typ zmiany: płynowa, torbiel z gęstą treścią. Lokalizacja: głebokość od powierzchni skóry 12.5 mm, odległość od końca otoczki brodawki 0 mm, położenie w kwadrancie górnym zewnętrznym. Wymiary: 10 mm x 8 mm. ", raport);
+			Assert.Contains("\n   2.Typ zmiany: płynowa, torbiel z gęstą treścią. Lokalizacja: głebokość od powierzchni skóry 12.5 mm, odległość od końca otoczki brodawki 0 mm, położenie w kwadrancie górnym zewnętrznym. Wymiary: 8.2 mm x 8 mm. ", raport);
 			Assert.Contains("Badanie dopplerowskie: przepływ w torebce. \nSutek prawy", raport);
 
 			Pomocnik.Kliknij(strona.ZmianySelector.Minus);
