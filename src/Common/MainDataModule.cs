@@ -8,9 +8,9 @@ namespace Lormebex.Common
 	/// </summary>
 	public abstract class MainDataModule : AbstractDataModule
 	{
-		// Co najmniej dwie strony, żeby wywołanie z jedną stroną trafiało do GetData(Control) i SetData(Control).
 		public abstract string NazwaBadania();
 
+		// Co najmniej dwie strony, żeby wywołanie z jedną stroną trafiało do GetData(Control) i SetData(Control).
 		public void GetData(Control page1, Control page2, params Control[] pages)
 		{
 			GetData(page1);
