@@ -24,7 +24,7 @@ namespace Lormebex.Piersi
 		public System.Windows.Forms.Label label4;
 		public Lormebex.Common.NumericTextBox WOsi;
 		public System.Windows.Forms.Label label5;
-		public System.Windows.Forms.Label label6;
+		public System.Windows.Forms.CheckBox checkBox3;
 		public System.Windows.Forms.Panel UnaczynieniePanel;
 		public System.Windows.Forms.RadioButton radioButton3;
 		public System.Windows.Forms.RadioButton radioButton4;
@@ -68,7 +68,7 @@ namespace Lormebex.Piersi
 			this.label4 = new System.Windows.Forms.Label();
 			this.WOsi = new Lormebex.Common.NumericTextBox();
 			this.label5 = new System.Windows.Forms.Label();
-			this.label6 = new System.Windows.Forms.Label();
+			this.checkBox3 = new System.Windows.Forms.CheckBox();
 			this.UnaczynieniePanel = new System.Windows.Forms.Panel();
 			this.radioButton3 = new System.Windows.Forms.RadioButton();
 			this.radioButton4 = new System.Windows.Forms.RadioButton();
@@ -93,7 +93,7 @@ namespace Lormebex.Piersi
 			// WezlyGroup
 			// 
 			this.WezlyGroup.Controls.Add(this.UnaczynieniePanel);
-			this.WezlyGroup.Controls.Add(this.label6);
+			this.WezlyGroup.Controls.Add(this.checkBox3);
 			this.WezlyGroup.Controls.Add(this.label5);
 			this.WezlyGroup.Controls.Add(this.WOsi);
 			this.WezlyGroup.Controls.Add(this.label4);
@@ -227,13 +227,13 @@ namespace Lormebex.Piersi
 			this.label5.TabIndex = 11;
 			this.label5.Text = "mm";
 			// 
-			// label6
+			// checkBox3
 			// 
-			this.label6.Location = new System.Drawing.Point(8, 72);
-			this.label6.Name = "label6";
-			this.label6.Size = new System.Drawing.Size(80, 20);
-			this.label6.TabIndex = 12;
-			this.label6.Text = "unaczynienie";
+			this.checkBox3.Location = new System.Drawing.Point(8, 68);
+			this.checkBox3.Name = "checkBox3";
+			this.checkBox3.Size = new System.Drawing.Size(96, 24);
+			this.checkBox3.TabIndex = 12;
+			this.checkBox3.Text = "unaczynienie";
 			// 
 			// UnaczynieniePanel
 			// 
@@ -241,9 +241,9 @@ namespace Lormebex.Piersi
 			this.UnaczynieniePanel.Controls.Add(this.radioButton5);
 			this.UnaczynieniePanel.Controls.Add(this.radioButton4);
 			this.UnaczynieniePanel.Controls.Add(this.radioButton3);
-			this.UnaczynieniePanel.Location = new System.Drawing.Point(88, 68);
+			this.UnaczynieniePanel.Location = new System.Drawing.Point(104, 68);
 			this.UnaczynieniePanel.Name = "UnaczynieniePanel";
-			this.UnaczynieniePanel.Size = new System.Drawing.Size(512, 24);
+			this.UnaczynieniePanel.Size = new System.Drawing.Size(496, 24);
 			this.UnaczynieniePanel.TabIndex = 13;
 			// 
 			// radioButton3

@@ -87,7 +87,7 @@ namespace Lormebex.Piersi
 				render.Write(" wymiary pojedynczego węzła: dwubiegunowy "+GetInt(DWUBIEG_KEY)+"\u00A0mm, ");
 				render.Write(@"w osi krótkiej "+GetInt(WOSI_KEY)+"\u00A0mm");
 			}
-			if((wid|3)==wid)
+			if((wid|4)==wid)
 			{
 				render.Write(", unaczynienie (obraz dopplerowski): ");
 				wid=GetInt(UNACZYNIENIE_KEY);

@@ -73,6 +73,7 @@ namespace Lormebex.Piersi
 
     protected override void Dispose( bool disposing )
     {
+      base.Dispose( disposing );
     }        
     
     #region private IDataControl

@@ -57,6 +57,7 @@ namespace Lormebex.Piersi
 			{
 		
 			}
+			base.Dispose( disposing );
 		}
 
 		#region Component Designer generated code

@@ -29,6 +29,8 @@ namespace Lormebex.Tests
 			Assert.True(c.Page6.radioBirads0.Checked);
 			Assert.False(string.IsNullOrEmpty(Podpis));
 			Assert.Equal(Podpis, c.Page6.BadanieWykonalCombo.Text);
+			p.Okno.Dispose();
+			Assert.True(c.Page3.SutekLewy.IsDisposed);
 		}
 
 		[Fact]

@@ -139,6 +139,7 @@ namespace Lormebex.Tests
 			d.Liczba.Text = "2";
 			d.Dwubiegunowy.Text = "15";
 			d.WOsi.Text = "8";
+			Pomocnik.Kliknij(d.checkBox3);
 			Pomocnik.Kliknij(d.radioButton4);
 			Pomocnik.Kliknij(d.ZbiornikCheck);
 			Assert.True(d.ZbiornikGroup.Enabled);
@@ -147,7 +148,7 @@ namespace Lormebex.Tests
 			d.WymiarY.Text = "10";
 			d.Komentarz.Text = "węzeł powiększony";
 
-			Assert.Contains("Doły pachowe - lewy\n   Węzły chłonne: widoczne, o_nieprawidłowej_echostrukturze:  liczba: 2,  wymiary pojedynczego węzła: dwubiegunowy 15 mm, w osi krótkiej 8 mm\n   Zbiornik_płynu: gęstego, wymiary: 20 mm x 10 mm\n   węzeł powiększony\nDoły pachowe - prawy", p.Raport());
+			Assert.Contains("Doły pachowe - lewy\n   Węzły chłonne: widoczne, o_nieprawidłowej_echostrukturze:  liczba: 2,  wymiary pojedynczego węzła: dwubiegunowy 15 mm, w osi krótkiej 8 mm, unaczynienie (obraz dopplerowski): wnękowe\n   Zbiornik_płynu: gęstego, wymiary: 20 mm x 10 mm\n   węzeł powiększony\nDoły pachowe - prawy", p.Raport());
 		}
 	}
 }
