@@ -408,7 +408,7 @@ namespace Lormebex.Piersi
 			PiersiControl PiersiCtrl = (PiersiControl)Util.GetParent(this, typeof(PiersiControl));			
 			if(g==PiersiCtrl.Page2.SutekLewyGroup)
 			{
-				PiersiCtrl.Page3.SultekLewyGroup.Enabled=!ana;
+				PiersiCtrl.Page3.SutekLewyGroup.Enabled=!ana;
 				PiersiCtrl.Page7.ZmianyOgniskoweGroup.Enabled=!ana;
 			}
 			if(g==PiersiCtrl.Page2.PrawyGroup)
@@ -444,7 +444,7 @@ namespace Lormebex.Piersi
 		public static readonly string INNA_BUDOWA_KEY  = "inna_bud";
 		public static readonly string ZWAPNIENIA_KEY  = "zwap";
 		public static readonly string GODZINA_KEY  = "godz";
-		public static readonly string ZROZROSTEM_KEU = "zrozrostem";
+		public static readonly string ZROZROSTEM_KEY = "zrozrostem";
 		public static readonly string ZMIANY_OBECNE_KEY  = "zmiany_ob";
 		public static readonly string ZMIANY_OGNISKOWE_KEY  = "ZmianaOgniskowaPiersi:zmiany";
 
@@ -459,7 +459,7 @@ namespace Lormebex.Piersi
 			this[ZWAPNIENIA_KEY] = 1;
 			this[GODZINA_KEY] = "";	
 			this[PROTEZA_KEY] = "";
-			this[ZROZROSTEM_KEU] = false;
+			this[ZROZROSTEM_KEY] = false;
 			this[ZMIANY_OBECNE_KEY] = 1;
 			this[ZMIANY_OGNISKOWE_KEY] = new DataList(typeof(ZmianyOgniskoweDataModule));
 		}
@@ -487,7 +487,7 @@ namespace Lormebex.Piersi
 				dataMap.Register(PROTEZA_KEY, b.textBoxProteza, typeof(string));
 				dataMap.Register(ZWAPNIENIA_KEY, b.ZwapnieniaGroup, typeof(RadioButton));
 				dataMap.Register(GODZINA_KEY, b.GodzinaCombo, typeof(string));
-				dataMap.Register(ZROZROSTEM_KEU, b.ZRozrostem, typeof(bool));
+				dataMap.Register(ZROZROSTEM_KEY, b.ZRozrostem, typeof(bool));
 			}
 			if (control is Page7)
 			{
@@ -609,7 +609,7 @@ namespace Lormebex.Piersi
 					render.Write(GetString(INNA_BUDOWA_KEY));
 				}
 
-				if (GetBool(ZROZROSTEM_KEU))
+				if (GetBool(ZROZROSTEM_KEY))
 				{
 					render.Write(", z rozrostem podścieliska łącznotkankowego");
 				}

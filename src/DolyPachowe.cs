@@ -35,7 +35,7 @@ namespace Lormebex.Piersi
 		public System.Windows.Forms.RadioButton radioButton7;
 		public System.Windows.Forms.RadioButton radioButton8;
 		public System.Windows.Forms.Label label7;
-		public Lormebex.Common.NumericTextBox WyniarX;
+		public Lormebex.Common.NumericTextBox WymiarX;
 		public System.Windows.Forms.Label label8;
 		public Lormebex.Common.NumericTextBox WymiarY;
 		public System.Windows.Forms.Label label9;
@@ -79,7 +79,7 @@ namespace Lormebex.Piersi
 			this.radioButton7 = new System.Windows.Forms.RadioButton();
 			this.radioButton8 = new System.Windows.Forms.RadioButton();
 			this.label7 = new System.Windows.Forms.Label();
-			this.WyniarX = new Lormebex.Common.NumericTextBox();
+			this.WymiarX = new Lormebex.Common.NumericTextBox();
 			this.label8 = new System.Windows.Forms.Label();
 			this.WymiarY = new Lormebex.Common.NumericTextBox();
 			this.label9 = new System.Windows.Forms.Label();
@@ -292,7 +292,7 @@ namespace Lormebex.Piersi
 			this.ZbiornikGroup.Controls.Add(this.label9);
 			this.ZbiornikGroup.Controls.Add(this.WymiarY);
 			this.ZbiornikGroup.Controls.Add(this.label8);
-			this.ZbiornikGroup.Controls.Add(this.WyniarX);
+			this.ZbiornikGroup.Controls.Add(this.WymiarX);
 			this.ZbiornikGroup.Controls.Add(this.label7);
 			this.ZbiornikGroup.Controls.Add(this.radioButton8);
 			this.ZbiornikGroup.Controls.Add(this.radioButton7);
@@ -327,19 +327,19 @@ namespace Lormebex.Piersi
 			this.label7.TabIndex = 2;
 			this.label7.Text = "wymiary";
 			// 
-			// WyniarX
+			// WymiarX
 			// 
-			this.WyniarX.AllowFloat = false;
-			this.WyniarX.BackColor = System.Drawing.SystemColors.Window;
-			this.WyniarX.DefaultBgColor = System.Drawing.SystemColors.Window;
-			this.WyniarX.InvalidValueColor = System.Drawing.Color.Tomato;
-			this.WyniarX.Location = new System.Drawing.Point(232, 16);
-			this.WyniarX.MaxLength = 20;
-			this.WyniarX.Name = "WyniarX";
-			this.WyniarX.Size = new System.Drawing.Size(40, 20);
-			this.WyniarX.TabIndex = 3;
-			this.WyniarX.Text = "0";
-			this.WyniarX.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
+			this.WymiarX.AllowFloat = false;
+			this.WymiarX.BackColor = System.Drawing.SystemColors.Window;
+			this.WymiarX.DefaultBgColor = System.Drawing.SystemColors.Window;
+			this.WymiarX.InvalidValueColor = System.Drawing.Color.Tomato;
+			this.WymiarX.Location = new System.Drawing.Point(232, 16);
+			this.WymiarX.MaxLength = 20;
+			this.WymiarX.Name = "WymiarX";
+			this.WymiarX.Size = new System.Drawing.Size(40, 20);
+			this.WymiarX.TabIndex = 3;
+			this.WymiarX.Text = "0";
+			this.WymiarX.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
 			// 
 			// label8
 			// 

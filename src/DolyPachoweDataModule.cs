@@ -61,7 +61,7 @@ namespace Lormebex.Piersi
 				map.Register(WOSI_KEY, doly.WOsi, typeof(int));
 				map.Register(UNACZYNIENIE_KEY, doly.UnaczynieniePanel, typeof(RadioButton));
 				map.Register(ZBIORNIK_KEY, doly.ZbiornikGroup, typeof(RadioButton));
-				map.Register(WYMIARX_KEY, doly.WyniarX, typeof(int));
+				map.Register(WYMIARX_KEY, doly.WymiarX, typeof(int));
 				map.Register(WYMIARY_KEY, doly.WymiarY, typeof(int));
 				map.Register(KOMENT_KEY, doly.Komentarz, typeof(string));
 				map.Register(ZBIORNIK_OB_KEY, doly.ZbiornikCheck, typeof(bool));

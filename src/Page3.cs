@@ -10,7 +10,7 @@ namespace Lormebex.Piersi
 	public class Page3 : System.Windows.Forms.UserControl
 	{
 		public System.Windows.Forms.GroupBox SutekPrawyGroup;
-		public System.Windows.Forms.GroupBox SultekLewyGroup;
+		public System.Windows.Forms.GroupBox SutekLewyGroup;
 		public Lormebex.Piersi.SutekControl SutekLewy;
 		public Lormebex.Piersi.SutekControl SutekPrawy;
 		/// <summary> 
@@ -45,10 +45,10 @@ namespace Lormebex.Piersi
 		{
 			this.SutekPrawyGroup = new System.Windows.Forms.GroupBox();
 			this.SutekPrawy = new Lormebex.Piersi.SutekControl();
-			this.SultekLewyGroup = new System.Windows.Forms.GroupBox();
+			this.SutekLewyGroup = new System.Windows.Forms.GroupBox();
 			this.SutekLewy = new Lormebex.Piersi.SutekControl();
 			this.SutekPrawyGroup.SuspendLayout();
-			this.SultekLewyGroup.SuspendLayout();
+			this.SutekLewyGroup.SuspendLayout();
 			this.SuspendLayout();
 			// 
 			// SutekPrawyGroup
@@ -73,18 +73,18 @@ namespace Lormebex.Piersi
 			this.SutekPrawy.Size = new System.Drawing.Size(512, 280);
 			this.SutekPrawy.TabIndex = 0;
 			// 
-			// SultekLewyGroup
+			// SutekLewyGroup
 			// 
-			this.SultekLewyGroup.Controls.Add(this.SutekLewy);
-			this.SultekLewyGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.SultekLewyGroup.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
-			this.SultekLewyGroup.ForeColor = System.Drawing.SystemColors.ActiveCaption;
-			this.SultekLewyGroup.Location = new System.Drawing.Point(0, 0);
-			this.SultekLewyGroup.Name = "SultekLewyGroup";
-			this.SultekLewyGroup.Size = new System.Drawing.Size(536, 304);
-			this.SultekLewyGroup.TabIndex = 1;
-			this.SultekLewyGroup.TabStop = false;
-			this.SultekLewyGroup.Text = "Sutek lewy - przewody mlekowe";
+			this.SutekLewyGroup.Controls.Add(this.SutekLewy);
+			this.SutekLewyGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.SutekLewyGroup.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.SutekLewyGroup.ForeColor = System.Drawing.SystemColors.ActiveCaption;
+			this.SutekLewyGroup.Location = new System.Drawing.Point(0, 0);
+			this.SutekLewyGroup.Name = "SutekLewyGroup";
+			this.SutekLewyGroup.Size = new System.Drawing.Size(536, 304);
+			this.SutekLewyGroup.TabIndex = 1;
+			this.SutekLewyGroup.TabStop = false;
+			this.SutekLewyGroup.Text = "Sutek lewy - przewody mlekowe";
 			// 
 			// SutekLewy
 			// 
@@ -97,12 +97,12 @@ namespace Lormebex.Piersi
 			// 
 			// Page3
 			// 
-			this.Controls.Add(this.SultekLewyGroup);
+			this.Controls.Add(this.SutekLewyGroup);
 			this.Controls.Add(this.SutekPrawyGroup);
 			this.Name = "Page3";
 			this.Size = new System.Drawing.Size(536, 608);
 			this.SutekPrawyGroup.ResumeLayout(false);
-			this.SultekLewyGroup.ResumeLayout(false);
+			this.SutekLewyGroup.ResumeLayout(false);
 			this.ResumeLayout(false);
 
 		}

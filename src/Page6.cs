@@ -14,7 +14,7 @@ namespace Lormebex.Piersi
 
 	public class Page6 : System.Windows.Forms.UserControl
 	{
-		public GroupBox Skuragroup;
+		public GroupBox SkoraGroup;
 		public RadioButton NiezmienionaGroup;
 		public RadioButton PozaciaganaRadio;
 		public RadioButton InneRadio;
@@ -96,7 +96,7 @@ namespace Lormebex.Piersi
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			this.Skuragroup = new System.Windows.Forms.GroupBox();
+			this.SkoraGroup = new System.Windows.Forms.GroupBox();
 			this.InneRadio = new System.Windows.Forms.RadioButton();
 			this.radioButton1 = new System.Windows.Forms.RadioButton();
 			this.PozaciaganaRadio = new System.Windows.Forms.RadioButton();
@@ -140,7 +140,7 @@ namespace Lormebex.Piersi
 			this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
 			this.radioButton2 = new System.Windows.Forms.RadioButton();
 			this.radioButton3 = new System.Windows.Forms.RadioButton();
-			this.Skuragroup.SuspendLayout();
+			this.SkoraGroup.SuspendLayout();
 			this.WskazaniaGroup.SuspendLayout();
 			this.BiopsjaGruboPanel.SuspendLayout();
 			this.OproznieniePanel.SuspendLayout();
@@ -148,22 +148,22 @@ namespace Lormebex.Piersi
 			this.groupBoxBirads.SuspendLayout();
 			this.SuspendLayout();
 			// 
-			// Skuragroup
+			// SkoraGroup
 			// 
-			this.Skuragroup.Controls.Add(this.InneRadio);
-			this.Skuragroup.Controls.Add(this.radioButton1);
-			this.Skuragroup.Controls.Add(this.PozaciaganaRadio);
-			this.Skuragroup.Controls.Add(this.NiezmienionaGroup);
-			this.Skuragroup.Controls.Add(this.Inne);
-			this.Skuragroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.Skuragroup.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
-			this.Skuragroup.ForeColor = System.Drawing.SystemColors.ActiveCaption;
-			this.Skuragroup.Location = new System.Drawing.Point(0, 0);
-			this.Skuragroup.Name = "Skuragroup";
-			this.Skuragroup.Size = new System.Drawing.Size(585, 72);
-			this.Skuragroup.TabIndex = 0;
-			this.Skuragroup.TabStop = false;
-			this.Skuragroup.Text = "Skóra nad sutkami";
+			this.SkoraGroup.Controls.Add(this.InneRadio);
+			this.SkoraGroup.Controls.Add(this.radioButton1);
+			this.SkoraGroup.Controls.Add(this.PozaciaganaRadio);
+			this.SkoraGroup.Controls.Add(this.NiezmienionaGroup);
+			this.SkoraGroup.Controls.Add(this.Inne);
+			this.SkoraGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.SkoraGroup.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.SkoraGroup.ForeColor = System.Drawing.SystemColors.ActiveCaption;
+			this.SkoraGroup.Location = new System.Drawing.Point(0, 0);
+			this.SkoraGroup.Name = "SkoraGroup";
+			this.SkoraGroup.Size = new System.Drawing.Size(585, 72);
+			this.SkoraGroup.TabIndex = 0;
+			this.SkoraGroup.TabStop = false;
+			this.SkoraGroup.Text = "Skóra nad sutkami";
 			// 
 			// InneRadio
 			// 
@@ -650,12 +650,12 @@ namespace Lormebex.Piersi
 			this.Controls.Add(this.groupBoxBirads);
 			this.Controls.Add(this.BadanieWykonalCombo);
 			this.Controls.Add(this.WskazaniaGroup);
-			this.Controls.Add(this.Skuragroup);
+			this.Controls.Add(this.SkoraGroup);
 			this.Controls.Add(this.label4);
 			this.Name = "Page6";
 			this.Size = new System.Drawing.Size(588, 679);
-			this.Skuragroup.ResumeLayout(false);
-			this.Skuragroup.PerformLayout();
+			this.SkoraGroup.ResumeLayout(false);
+			this.SkoraGroup.PerformLayout();
 			this.WskazaniaGroup.ResumeLayout(false);
 			this.WskazaniaGroup.PerformLayout();
 			this.BiopsjaGruboPanel.ResumeLayout(false);

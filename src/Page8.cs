@@ -14,7 +14,7 @@ namespace Lormebex.Piersi
     public RadioButton ZmianyRadio;
     public System.Windows.Forms.RadioButton BrakZmianRadio;
     public System.Windows.Forms.RadioButton radioButtonInneTorbiele;    
-    public System.Windows.Forms.TextBox textBoxInneTorbieleKOm;
+    public System.Windows.Forms.TextBox textBoxInneTorbieleKom;
     private System.ComponentModel.Container components = null;
     public event EventHandler ZmianyChanged;
 
@@ -44,7 +44,7 @@ namespace Lormebex.Piersi
     private void InitializeComponent()
     {
       this.ZmianyOgniskoweGroup = new System.Windows.Forms.GroupBox();
-      this.textBoxInneTorbieleKOm = new System.Windows.Forms.TextBox();
+      this.textBoxInneTorbieleKom = new System.Windows.Forms.TextBox();
       this.radioButtonInneTorbiele = new System.Windows.Forms.RadioButton();
       this.ZmianyOgniskowe = new Lormebex.Piersi.ZmianyOgniskowe();
       this.ZmianySelector = new Lormebex.Common.ItemSelector();
@@ -55,7 +55,7 @@ namespace Lormebex.Piersi
       // 
       // ZmianyOgniskoweGroup
       // 
-      this.ZmianyOgniskoweGroup.Controls.Add(this.textBoxInneTorbieleKOm);
+      this.ZmianyOgniskoweGroup.Controls.Add(this.textBoxInneTorbieleKom);
       this.ZmianyOgniskoweGroup.Controls.Add(this.radioButtonInneTorbiele);
       this.ZmianyOgniskoweGroup.Controls.Add(this.ZmianyOgniskowe);
       this.ZmianyOgniskoweGroup.Controls.Add(this.ZmianySelector);
@@ -71,14 +71,14 @@ namespace Lormebex.Piersi
       this.ZmianyOgniskoweGroup.TabStop = false;
       this.ZmianyOgniskoweGroup.Text = "Sutek prawy - zmiany ogniskowe";
       // 
-      // textBoxInneTorbieleKOm
+      // textBoxInneTorbieleKom
       // 
-      this.textBoxInneTorbieleKOm.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
-      this.textBoxInneTorbieleKOm.Location = new System.Drawing.Point(336, 40);
-      this.textBoxInneTorbieleKOm.Name = "textBoxInneTorbieleKOm";
-      this.textBoxInneTorbieleKOm.Size = new System.Drawing.Size(288, 20);
-      this.textBoxInneTorbieleKOm.TabIndex = 5;
-      this.textBoxInneTorbieleKOm.Text = "";
+      this.textBoxInneTorbieleKom.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+      this.textBoxInneTorbieleKom.Location = new System.Drawing.Point(336, 40);
+      this.textBoxInneTorbieleKom.Name = "textBoxInneTorbieleKom";
+      this.textBoxInneTorbieleKom.Size = new System.Drawing.Size(288, 20);
+      this.textBoxInneTorbieleKom.TabIndex = 5;
+      this.textBoxInneTorbieleKom.Text = "";
       // 
       // radioButtonInneTorbiele
       // 
@@ -181,7 +181,7 @@ namespace Lormebex.Piersi
 
     private void radioButtonInneTorbiele_CheckedChanged(object sender, System.EventArgs e)
     {    
-      textBoxInneTorbieleKOm.Enabled = this.radioButtonInneTorbiele.Checked;
+      textBoxInneTorbieleKom.Enabled = this.radioButtonInneTorbiele.Checked;
     }
   }
 }

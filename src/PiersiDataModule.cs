@@ -100,7 +100,7 @@ namespace Lormebex.Piersi
 			}
 			if (control is Page6) {
 				Page6 page = control as Page6;
-				map.Register(SKORA_NAD_SUTKAMI_KEY, page.Skuragroup, typeof(RadioButton));
+				map.Register(SKORA_NAD_SUTKAMI_KEY, page.SkoraGroup, typeof(RadioButton));
 				map.Register(BIRADS, page.groupBoxBirads, typeof(RadioButton));
 				map.Register(INNA_SKORA_KEY, page.Inne, typeof(string));
 				map.Register(WSKAZANIA_KEY, page.WskazaniaGroup, typeof(CheckBox));
@@ -132,12 +132,12 @@ namespace Lormebex.Piersi
 			}
 			if (control is Page7) {
 				Page7 page = (Page7)(control);
-				this[ZMIANY_INNE_KEY7] = page.textBoxInneTorbieleKOm.Text;
+				this[ZMIANY_INNE_KEY7] = page.textBoxInneTorbieleKom.Text;
 				this[ZMIANY7] = GetRadioData(page.ZmianyOgniskoweGroup);
 			}
 			if (control is Page8) {
 				Page8 page = (Page8)(control);
-				this[ZMIANY_INNE_KEY8] = page.textBoxInneTorbieleKOm.Text;
+				this[ZMIANY_INNE_KEY8] = page.textBoxInneTorbieleKom.Text;
 				this[ZMIANY8] = GetRadioData(page.ZmianyOgniskoweGroup);
 			}
 		}
@@ -148,12 +148,12 @@ namespace Lormebex.Piersi
 			
 			if (control is Page7) {
 				Page7 page = (Page7)(control);
-				page.textBoxInneTorbieleKOm.Text = GetString(ZMIANY_INNE_KEY7);
+				page.textBoxInneTorbieleKom.Text = GetString(ZMIANY_INNE_KEY7);
 				SetRadioData(ZMIANY7, page.ZmianyOgniskoweGroup);
 			}
 			if (control is Page8) {
 				Page8 page = (Page8)(control);
-				page.textBoxInneTorbieleKOm.Text = GetString(ZMIANY_INNE_KEY8);
+				page.textBoxInneTorbieleKom.Text = GetString(ZMIANY_INNE_KEY8);
 				SetRadioData(ZMIANY8, page.ZmianyOgniskoweGroup);
 			}
 			if (control is Lormebex.Common.Page1 || control is Lormebex.Common.PageSuma) {
@@ -394,48 +394,48 @@ namespace Lormebex.Piersi
 			render.NewLine();
 		    
 			int wskaz = this.GetInt(WSKAZANIA_KEY);			
-			int bBIOSJA = 4;
-			int bBIOSJA_G = 8;
+			int bBIOPSJA = 4;
+			int bBIOPSJA_G = 8;
 			int bOproznienie = 64;
-			string stBIOSJA = "";
-			string stBIOSJA_G ="";
+			string stBIOPSJA = "";
+			string stBIOPSJA_G ="";
 			string stOproznienie ="";
-			if ((wskaz | bBIOSJA ) == wskaz)
+			if ((wskaz | bBIOPSJA ) == wskaz)
 		 	{
-				wskaz &=  ~bBIOSJA;
-				stBIOSJA = Strings.GetCombination(bBIOSJA,Strings.Piersi.WSKAZANIA_2)+" ";
+				wskaz &=  ~bBIOPSJA;
+				stBIOPSJA = Strings.GetCombination(bBIOPSJA,Strings.Piersi.WSKAZANIA_2)+" ";
 				DataList listLewa1 = (DataList)(((AbstractDataModule)this[BUDOWA_LEWY_KEY])[BudowaDataModule.ZMIANY_OGNISKOWE_KEY]);
 				string strLewa1="";
 				GetListString(listLewa1,ZmianyOgniskoweDataModule.BIOPSJA_OB ,ref strLewa1);
 				if(strLewa1 != ""){
-					stBIOSJA = stBIOSJA + " ze zmiany w sutku lewym: " +strLewa1;
+					stBIOPSJA = stBIOPSJA + " ze zmiany w sutku lewym: " +strLewa1;
 				}
 				DataList listPrawa1 = (DataList)(((AbstractDataModule)this[BUDOWA_PRAWY_KEY])[BudowaDataModule.ZMIANY_OGNISKOWE_KEY]);
 				string strPrawa1="";
 				GetListString(listPrawa1,ZmianyOgniskoweDataModule.BIOPSJA_OB ,ref strPrawa1);
 				if(strPrawa1 != ""){
-					if(strLewa1 != "") stBIOSJA += ",";
-					stBIOSJA = stBIOSJA + " ze zmiany w sutku prawym: " +strPrawa1;
+					if(strLewa1 != "") stBIOPSJA += ",";
+					stBIOPSJA = stBIOPSJA + " ze zmiany w sutku prawym: " +strPrawa1;
 				}
 				
 		 	}
 			
-			if ((wskaz | bBIOSJA_G ) == wskaz)
+			if ((wskaz | bBIOPSJA_G ) == wskaz)
 		 	{
-				wskaz &=  ~bBIOSJA_G;
-				stBIOSJA_G = Strings.GetCombination(bBIOSJA_G,Strings.Piersi.WSKAZANIA_2)+" ";
+				wskaz &=  ~bBIOPSJA_G;
+				stBIOPSJA_G = Strings.GetCombination(bBIOPSJA_G,Strings.Piersi.WSKAZANIA_2)+" ";
 				DataList listLewa = (DataList)(((AbstractDataModule)this[BUDOWA_LEWY_KEY])[BudowaDataModule.ZMIANY_OGNISKOWE_KEY]);
 				string strLewa="";
 				GetListString(listLewa,ZmianyOgniskoweDataModule.BIOPSJA_G_OB ,ref strLewa);
 				if(strLewa != "")
-					stBIOSJA_G = stBIOSJA_G + " ze zmiany w sutku lewym: " +strLewa;
+					stBIOPSJA_G = stBIOPSJA_G + " ze zmiany w sutku lewym: " +strLewa;
 				
 				DataList listPrawa = (DataList)(((AbstractDataModule)this[BUDOWA_PRAWY_KEY])[BudowaDataModule.ZMIANY_OGNISKOWE_KEY]);
 				string strPrawa="";
 				GetListString(listPrawa,ZmianyOgniskoweDataModule.BIOPSJA_G_OB ,ref strPrawa);
 				if(strPrawa != ""){
-					if(strLewa != "") stBIOSJA_G += ",";
-					stBIOSJA_G = stBIOSJA_G + " ze zmiany w sutku prawym: " +strPrawa;
+					if(strLewa != "") stBIOPSJA_G += ",";
+					stBIOPSJA_G = stBIOPSJA_G + " ze zmiany w sutku prawym: " +strPrawa;
 				}
 		 	}
 			
@@ -459,13 +459,13 @@ namespace Lormebex.Piersi
 				}
 			}
 			string strWskazania = Strings.GetCombination(wskaz,Strings.Piersi.WSKAZANIA_2);
-			if(stBIOSJA != ""){
+			if(stBIOPSJA != ""){
 				if(strWskazania != "") strWskazania += ", ";
-				strWskazania += stBIOSJA;
+				strWskazania += stBIOPSJA;
 			}
-			if(stBIOSJA_G != ""){
+			if(stBIOPSJA_G != ""){
 				if(strWskazania != "") strWskazania += ", ";
-				strWskazania += stBIOSJA_G;
+				strWskazania += stBIOPSJA_G;
 			}
 			if(stOproznienie != ""){
 				if(strWskazania != "") strWskazania += ", ";

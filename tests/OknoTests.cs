@@ -42,13 +42,13 @@ namespace Lormebex.Tests
 			Pomocnik.Kliknij(lewy.Mastektomia);
 			Assert.False(lewy.BudowaGroup.Enabled);
 			Assert.False(lewy.ZwapnieniaGroup.Enabled);
-			Assert.False(c.Page3.SultekLewyGroup.Enabled);
+			Assert.False(c.Page3.SutekLewyGroup.Enabled);
 			Assert.False(c.Page7.ZmianyOgniskoweGroup.Enabled);
 			Assert.True(c.Page8.ZmianyOgniskoweGroup.Enabled);
 			Pomocnik.Kliknij(lewy.Mastektomia);
 			Assert.False(lewy.Mastektomia.Checked);
 			Assert.True(lewy.BudowaGroup.Enabled);
-			Assert.True(c.Page3.SultekLewyGroup.Enabled);
+			Assert.True(c.Page3.SutekLewyGroup.Enabled);
 			Assert.True(c.Page7.ZmianyOgniskoweGroup.Enabled);
 
 			Pomocnik.Kliknij(lewy.Mastektomia);

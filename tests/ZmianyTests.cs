@@ -57,7 +57,7 @@ namespace Lormebex.Tests
 			Pomocnik p = new Pomocnik();
 			Page8 strona = p.Kontrolka.Page8;
 			Pomocnik.Kliknij(strona.radioButtonInneTorbiele);
-			strona.textBoxInneTorbieleKOm.Text = "w obu kwadrantach górnych";
+			strona.textBoxInneTorbieleKom.Text = "w obu kwadrantach górnych";
 			Assert.Contains("Sutek prawy\n   Budowa: sutek o budowie gruczołowej\n   Zwapnienia : brak zwapnień\n   Liczne torbiele proste: w obu kwadrantach górnych\n", p.Raport());
 		}
 
@@ -144,7 +144,7 @@ namespace Lormebex.Tests
 			Pomocnik.Kliknij(d.ZbiornikCheck);
 			Assert.True(d.ZbiornikGroup.Enabled);
 			Pomocnik.Kliknij(d.radioButton8);
-			d.WyniarX.Text = "20";
+			d.WymiarX.Text = "20";
 			d.WymiarY.Text = "10";
 			d.Komentarz.Text = "węzeł powiększony";
 
