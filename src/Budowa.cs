@@ -400,21 +400,21 @@ namespace Lormebex.Piersi
 
 		private void Usuniecie()
 		{
-			bool ana=(Proteza.Checked | Mastektomia.Checked);
-			BudowaGroup.Enabled = !ana;
-			ZwapnieniaGroup.Enabled = !ana;	
+			bool usuniety=(Proteza.Checked | Mastektomia.Checked);
+			BudowaGroup.Enabled = !usuniety;
+			ZwapnieniaGroup.Enabled = !usuniety;	
 
 			GroupBox  g = this.Parent as GroupBox;
 			PiersiControl PiersiCtrl = (PiersiControl)Util.GetParent(this, typeof(PiersiControl));			
 			if(g==PiersiCtrl.Page2.SutekLewyGroup)
 			{
-				PiersiCtrl.Page3.SutekLewyGroup.Enabled=!ana;
-				PiersiCtrl.Page7.ZmianyOgniskoweGroup.Enabled=!ana;
+				PiersiCtrl.Page3.SutekLewyGroup.Enabled=!usuniety;
+				PiersiCtrl.Page7.ZmianyOgniskoweGroup.Enabled=!usuniety;
 			}
 			if(g==PiersiCtrl.Page2.PrawyGroup)
 			{
-				PiersiCtrl.Page3.SutekPrawyGroup.Enabled=!ana;
-				PiersiCtrl.Page8.ZmianyOgniskoweGroup.Enabled=!ana;
+				PiersiCtrl.Page3.SutekPrawyGroup.Enabled=!usuniety;
+				PiersiCtrl.Page8.ZmianyOgniskoweGroup.Enabled=!usuniety;
 			}
 		}
 

@@ -11,7 +11,7 @@ namespace Lormebex.Piersi
 	{
 		public System.Windows.Forms.GroupBox DolyLewyGroup;
 		public Lormebex.Piersi.DolyPachowe DolyPachoweLewe;
-		public System.Windows.Forms.GroupBox DolyPachoweGroup;
+		public System.Windows.Forms.GroupBox DolyPrawyGroup;
 		public Lormebex.Piersi.DolyPachowe DolyPachowePrawe;
 		/// <summary> 
 		/// Required designer variable.
@@ -45,10 +45,10 @@ namespace Lormebex.Piersi
 		{
 			this.DolyLewyGroup = new System.Windows.Forms.GroupBox();
 			this.DolyPachoweLewe = new Lormebex.Piersi.DolyPachowe();
-			this.DolyPachoweGroup = new System.Windows.Forms.GroupBox();
+			this.DolyPrawyGroup = new System.Windows.Forms.GroupBox();
 			this.DolyPachowePrawe = new Lormebex.Piersi.DolyPachowe();
 			this.DolyLewyGroup.SuspendLayout();
-			this.DolyPachoweGroup.SuspendLayout();
+			this.DolyPrawyGroup.SuspendLayout();
 			this.SuspendLayout();
 			// 
 			// DolyLewyGroup
@@ -73,18 +73,18 @@ namespace Lormebex.Piersi
 			this.DolyPachoweLewe.Size = new System.Drawing.Size(608, 248);
 			this.DolyPachoweLewe.TabIndex = 0;
 			// 
-			// DolyPachoweGroup
+			// DolyPrawyGroup
 			// 
-			this.DolyPachoweGroup.Controls.Add(this.DolyPachowePrawe);
-			this.DolyPachoweGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.DolyPachoweGroup.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
-			this.DolyPachoweGroup.ForeColor = System.Drawing.SystemColors.ActiveCaption;
-			this.DolyPachoweGroup.Location = new System.Drawing.Point(0, 272);
-			this.DolyPachoweGroup.Name = "DolyPachoweGroup";
-			this.DolyPachoweGroup.Size = new System.Drawing.Size(624, 272);
-			this.DolyPachoweGroup.TabIndex = 1;
-			this.DolyPachoweGroup.TabStop = false;
-			this.DolyPachoweGroup.Text = "Doły pachowe - prawy";
+			this.DolyPrawyGroup.Controls.Add(this.DolyPachowePrawe);
+			this.DolyPrawyGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.DolyPrawyGroup.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.DolyPrawyGroup.ForeColor = System.Drawing.SystemColors.ActiveCaption;
+			this.DolyPrawyGroup.Location = new System.Drawing.Point(0, 272);
+			this.DolyPrawyGroup.Name = "DolyPrawyGroup";
+			this.DolyPrawyGroup.Size = new System.Drawing.Size(624, 272);
+			this.DolyPrawyGroup.TabIndex = 1;
+			this.DolyPrawyGroup.TabStop = false;
+			this.DolyPrawyGroup.Text = "Doły pachowe - prawy";
 			// 
 			// DolyPachowePrawe
 			// 
@@ -97,12 +97,12 @@ namespace Lormebex.Piersi
 			// 
 			// Page4
 			// 
-			this.Controls.Add(this.DolyPachoweGroup);
+			this.Controls.Add(this.DolyPrawyGroup);
 			this.Controls.Add(this.DolyLewyGroup);
 			this.Name = "Page4";
 			this.Size = new System.Drawing.Size(624, 544);
 			this.DolyLewyGroup.ResumeLayout(false);
-			this.DolyPachoweGroup.ResumeLayout(false);
+			this.DolyPrawyGroup.ResumeLayout(false);
 			this.ResumeLayout(false);
 
 		}

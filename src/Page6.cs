@@ -15,7 +15,7 @@ namespace Lormebex.Piersi
 	public class Page6 : System.Windows.Forms.UserControl
 	{
 		public GroupBox SkoraGroup;
-		public RadioButton NiezmienionaGroup;
+		public RadioButton NiezmienionaRadio;
 		public RadioButton PozaciaganaRadio;
 		public RadioButton InneRadio;
 		public System.Windows.Forms.TextBox Inne;
@@ -31,7 +31,7 @@ namespace Lormebex.Piersi
 		public RadioButton radioButton1;
 		public CheckBox checkBox1;
 		public CheckBox Oproznienie;
-		public TextBox BadanieWykonalCombo;
+		public TextBox BadanieWykonal;
 		private Label label5;
 		public CheckedListBox BiopsjaL;
 		private Label label6;
@@ -100,7 +100,7 @@ namespace Lormebex.Piersi
 			this.InneRadio = new System.Windows.Forms.RadioButton();
 			this.radioButton1 = new System.Windows.Forms.RadioButton();
 			this.PozaciaganaRadio = new System.Windows.Forms.RadioButton();
-			this.NiezmienionaGroup = new System.Windows.Forms.RadioButton();
+			this.NiezmienionaRadio = new System.Windows.Forms.RadioButton();
 			this.Inne = new System.Windows.Forms.TextBox();
 			this.WskazaniaGroup = new System.Windows.Forms.GroupBox();
 			this.Oproznienie = new System.Windows.Forms.CheckBox();
@@ -128,7 +128,7 @@ namespace Lormebex.Piersi
 			this.BiopsjaL = new System.Windows.Forms.CheckedListBox();
 			this.label5 = new System.Windows.Forms.Label();
 			this.label4 = new System.Windows.Forms.Label();
-			this.BadanieWykonalCombo = new System.Windows.Forms.TextBox();
+			this.BadanieWykonal = new System.Windows.Forms.TextBox();
 			this.groupBoxBirads = new System.Windows.Forms.GroupBox();
 			this.radioBirads6 = new System.Windows.Forms.RadioButton();
 			this.radioBirads5 = new System.Windows.Forms.RadioButton();
@@ -153,7 +153,7 @@ namespace Lormebex.Piersi
 			this.SkoraGroup.Controls.Add(this.InneRadio);
 			this.SkoraGroup.Controls.Add(this.radioButton1);
 			this.SkoraGroup.Controls.Add(this.PozaciaganaRadio);
-			this.SkoraGroup.Controls.Add(this.NiezmienionaGroup);
+			this.SkoraGroup.Controls.Add(this.NiezmienionaRadio);
 			this.SkoraGroup.Controls.Add(this.Inne);
 			this.SkoraGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
 			this.SkoraGroup.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
@@ -200,18 +200,18 @@ namespace Lormebex.Piersi
 			this.PozaciaganaRadio.Text = "wciągnięta";
 			this.PozaciaganaRadio.CheckedChanged += new System.EventHandler(this.PozaciaganaRadio_CheckedChanged);
 			// 
-			// NiezmienionaGroup
+			// NiezmienionaRadio
 			// 
-			this.NiezmienionaGroup.Checked = true;
-			this.NiezmienionaGroup.FlatStyle = System.Windows.Forms.FlatStyle.System;
-			this.NiezmienionaGroup.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
-			this.NiezmienionaGroup.ForeColor = System.Drawing.SystemColors.ControlText;
-			this.NiezmienionaGroup.Location = new System.Drawing.Point(16, 16);
-			this.NiezmienionaGroup.Name = "NiezmienionaGroup";
-			this.NiezmienionaGroup.Size = new System.Drawing.Size(96, 24);
-			this.NiezmienionaGroup.TabIndex = 0;
-			this.NiezmienionaGroup.TabStop = true;
-			this.NiezmienionaGroup.Text = "niezmieniona";
+			this.NiezmienionaRadio.Checked = true;
+			this.NiezmienionaRadio.FlatStyle = System.Windows.Forms.FlatStyle.System;
+			this.NiezmienionaRadio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(238)));
+			this.NiezmienionaRadio.ForeColor = System.Drawing.SystemColors.ControlText;
+			this.NiezmienionaRadio.Location = new System.Drawing.Point(16, 16);
+			this.NiezmienionaRadio.Name = "NiezmienionaRadio";
+			this.NiezmienionaRadio.Size = new System.Drawing.Size(96, 24);
+			this.NiezmienionaRadio.TabIndex = 0;
+			this.NiezmienionaRadio.TabStop = true;
+			this.NiezmienionaRadio.Text = "niezmieniona";
 			// 
 			// Inne
 			// 
@@ -502,15 +502,15 @@ namespace Lormebex.Piersi
 			this.label4.TabIndex = 2;
 			this.label4.Text = "Badanie wykonał";
 			// 
-			// BadanieWykonalCombo
+			// BadanieWykonal
 			// 
-			this.BadanieWykonalCombo.Enabled = false;
-			this.BadanieWykonalCombo.Location = new System.Drawing.Point(101, 641);
-			this.BadanieWykonalCombo.MaxLength = 1000;
-			this.BadanieWykonalCombo.Multiline = true;
-			this.BadanieWykonalCombo.Name = "BadanieWykonalCombo";
-			this.BadanieWykonalCombo.Size = new System.Drawing.Size(216, 32);
-			this.BadanieWykonalCombo.TabIndex = 6;
+			this.BadanieWykonal.Enabled = false;
+			this.BadanieWykonal.Location = new System.Drawing.Point(101, 641);
+			this.BadanieWykonal.MaxLength = 1000;
+			this.BadanieWykonal.Multiline = true;
+			this.BadanieWykonal.Name = "BadanieWykonal";
+			this.BadanieWykonal.Size = new System.Drawing.Size(216, 32);
+			this.BadanieWykonal.TabIndex = 6;
 			// 
 			// groupBoxBirads
 			// 
@@ -648,7 +648,7 @@ namespace Lormebex.Piersi
 			// Page6
 			// 
 			this.Controls.Add(this.groupBoxBirads);
-			this.Controls.Add(this.BadanieWykonalCombo);
+			this.Controls.Add(this.BadanieWykonal);
 			this.Controls.Add(this.WskazaniaGroup);
 			this.Controls.Add(this.SkoraGroup);
 			this.Controls.Add(this.label4);

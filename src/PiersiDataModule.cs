@@ -106,7 +106,7 @@ namespace Lormebex.Piersi
 				map.Register(WSKAZANIA_KEY, page.WskazaniaGroup, typeof(CheckBox));
 				map.Register(OPROZNIENIE_KEY, page.OproznieniePanel, typeof(CheckBox));
 				map.Register(INNE_WSKAZANIA_KEY, page.InneWskazania, typeof(string));
-				map.Register(BADANIE_KEY, page.BadanieWykonalCombo, typeof(string));
+				map.Register(BADANIE_KEY, page.BadanieWykonal, typeof(string));
 			}
 			if (control is Page7) {
 				map.Register(BUDOWA_LEWY_KEY, control, typeof(BudowaDataModule));
@@ -190,8 +190,8 @@ namespace Lormebex.Piersi
 		
 		public override Render FillRender(Render render)
 		{
-			int lewyOpal = (int)(((AbstractDataModule)this[BUDOWA_LEWY_KEY])[BudowaDataModule.USUNIECIE_KEY]);
-			int prawyOpal = (int)(((AbstractDataModule)this[BUDOWA_PRAWY_KEY])[BudowaDataModule.USUNIECIE_KEY]);
+			int lewyUsuniecie = (int)(((AbstractDataModule)this[BUDOWA_LEWY_KEY])[BudowaDataModule.USUNIECIE_KEY]);
+			int prawyUsuniecie = (int)(((AbstractDataModule)this[BUDOWA_PRAWY_KEY])[BudowaDataModule.USUNIECIE_KEY]);
 			
 			render = base.FillRender(render);
 			render.NewLine();
@@ -228,7 +228,7 @@ namespace Lormebex.Piersi
 			}
 			render.ResetMargin();
 			
-			if(lewyOpal == 0)
+			if(lewyUsuniecie == 0)
 			{
 				render.Font(Render.DefaultBoldFont);
 				render.Write("Przewody mlekowe - sutek lewy");
@@ -240,7 +240,7 @@ namespace Lormebex.Piersi
 				render.ResetMargin();
 			}
 			
-			if(prawyOpal == 0)
+			if(prawyUsuniecie == 0)
 			{
 				render.Font(Render.DefaultBoldFont);
 				render.Write("Przewody mlekowe - sutek prawy");

@@ -25,10 +25,10 @@ namespace Lormebex.Tests
 			Assert.True(c.Page2.PrawyBudowa.radioButton14.Checked);
 			Assert.True(c.Page7.BrakZmianRadio.Checked);
 			Assert.False(c.Page7.radioButtonInneTorbiele.Checked);
-			Assert.True(c.Page6.NiezmienionaGroup.Checked);
+			Assert.True(c.Page6.NiezmienionaRadio.Checked);
 			Assert.True(c.Page6.radioBirads0.Checked);
 			Assert.False(string.IsNullOrEmpty(Podpis));
-			Assert.Equal(Podpis, c.Page6.BadanieWykonalCombo.Text);
+			Assert.Equal(Podpis, c.Page6.BadanieWykonal.Text);
 			p.Okno.Dispose();
 			Assert.True(c.Page3.SutekLewy.IsDisposed);
 		}
