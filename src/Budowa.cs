@@ -67,8 +67,8 @@ namespace Lormebex.Piersi
 		/// </summary>
 		private void InitializeComponent()
 		{
-			this.Mastektomia = new ThreeStateRadio();;
-			this.Proteza = new ThreeStateRadio();;
+			this.Mastektomia = new ThreeStateRadio();
+			this.Proteza = new ThreeStateRadio();
 			this.BudowaGroup = new System.Windows.Forms.GroupBox();
 			this.ZRozrostem = new System.Windows.Forms.CheckBox();
 			this.InnaBudowa = new System.Windows.Forms.TextBox();

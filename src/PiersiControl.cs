@@ -36,14 +36,12 @@ namespace Lormebex.Piersi
     #region IDataControl Members
     public Control[] GetPages()
     {
-      Control[] controls = {Page1, Page2, Page7, Page8, Page3,Page4,Page6, PageSuma};
-      return controls;
+      return new Control[] {Page1, Page2, Page7, Page8, Page3,Page4,Page6, PageSuma};
     }
 
     public string[] GetNames()
     {
-      string[] Names = {"Dane badania", "Budowa", "Zmiany ogniskowe - sutek lewy", "Zmiany ogniskowe - sutek prawy", "Przewody mlekowe", "Doły pachowe", "Wskazania", PageSuma.tytul};
-      return Names;
+      return new string[] {"Dane badania", "Budowa", "Zmiany ogniskowe - sutek lewy", "Zmiany ogniskowe - sutek prawy", "Przewody mlekowe", "Doły pachowe", "Wskazania", PageSuma.tytul};
     }
 
     public void ConnectData(AbstractDataModule data)
@@ -142,16 +140,16 @@ namespace Lormebex.Piersi
           NaukoweBiopsjaGrubState = CheckState.Checked;
 
         NaukoweBiopsja.Items.RemoveAt(currentItem-1);
-        NaukoweBiopsja.Items.Insert(currentItem - 1, "zmiana " + currentItem.ToString() + " (" + typZmiany + ")");
+        NaukoweBiopsja.Items.Insert(currentItem - 1, "zmiana " + currentItem + " (" + typZmiany + ")");
 
         NaukoweBiopsjaGrub.Items.RemoveAt(currentItem-1);
-        NaukoweBiopsjaGrub.Items.Insert(currentItem - 1, "zmiana " + currentItem.ToString() + " (" + typZmiany + ")");
+        NaukoweBiopsjaGrub.Items.Insert(currentItem - 1, "zmiana " + currentItem + " (" + typZmiany + ")");
 
         if (RadioData == 5) //proste płynowe
         {
           if (!NaukoweOproznienie.Items.Contains(obj))
           {        
-            NaukoweOproznienie.Items.Insert(index, "zmiana " + currentItem.ToString() + " (" + typZmiany + ")");
+            NaukoweOproznienie.Items.Insert(index, "zmiana " + currentItem + " (" + typZmiany + ")");
           }
         }
         else
@@ -176,10 +174,10 @@ namespace Lormebex.Piersi
         {
           int RadioData = zmiany[i].GetInt(ZmianyOgniskoweDataModule.ZMIANA_KEY);
           string typZmiany = Strings.GetString(RadioData , Strings.Piersi.TYP_ZMIANY);
-          NaukoweBiopsja.Items.Add("zmiana " + i.ToString() + " (" + typZmiany + ")", CheckState.Unchecked);
-          NaukoweBiopsjaGrub.Items.Add("zmiana " + i.ToString() + " (" + typZmiany + ")", CheckState.Unchecked);
+          NaukoweBiopsja.Items.Add("zmiana " + i + " (" + typZmiany + ")", CheckState.Unchecked);
+          NaukoweBiopsjaGrub.Items.Add("zmiana " + i + " (" + typZmiany + ")", CheckState.Unchecked);
           if (RadioData == 5)
-            NaukoweOproznienie.Items.Add("zmiana " + i.ToString() + " (" + typZmiany + ")", CheckState.Unchecked);
+            NaukoweOproznienie.Items.Add("zmiana " + i + " (" + typZmiany + ")", CheckState.Unchecked);
         }
       }       
     }

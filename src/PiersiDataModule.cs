@@ -47,8 +47,8 @@ namespace Lormebex.Piersi
 			this[INNE] = "";
 			this[ZMIANY_INNE_KEY7] = "";
 			this[ZMIANY_INNE_KEY8] = "";
-			this[ZMIANY7] = (int)1;
-			this[ZMIANY8] = (int)1;
+			this[ZMIANY7] = 1;
+			this[ZMIANY8] = 1;
 			
 			BudowaDataModule subModule1 = new BudowaDataModule();
 			subModule1.Initialize();
@@ -71,13 +71,13 @@ namespace Lormebex.Piersi
 			this[DOL_PACHOWY_L_KEY] = dolPachowy1;
 			this[DOL_PACHOWY_P_KEY] = dolPachowy2;
 			
-			this[SKORA_NAD_SUTKAMI_KEY] = (int)1;
+			this[SKORA_NAD_SUTKAMI_KEY] = 1;
 			this[INNA_SKORA_KEY] = "";
-			this[WSKAZANIA_KEY] = (int)0;
-			this[OPROZNIENIE_KEY] = (int)0;
+			this[WSKAZANIA_KEY] = 0;
+			this[OPROZNIENIE_KEY] = 0;
 			this[BADANIE_KEY] = User.Current.Podpis;
 			this[INNE_WSKAZANIA_KEY] = "";
-			this[BIRADS] = (int)1;
+			this[BIRADS] = 1;
 		}
 		
 		public override DataMap GetDataMap(Control control)
@@ -131,12 +131,12 @@ namespace Lormebex.Piersi
 				(this[BUDOWA_PRAWY_KEY] as AbstractDataModule).GetData(control);
 			}
 			if (control is Page7) {
-				Page7 page = (Page7)(control);
+				Page7 page = (Page7)control;
 				this[ZMIANY_INNE_KEY7] = page.textBoxInneTorbieleKom.Text;
 				this[ZMIANY7] = GetRadioData(page.ZmianyOgniskoweGroup);
 			}
 			if (control is Page8) {
-				Page8 page = (Page8)(control);
+				Page8 page = (Page8)control;
 				this[ZMIANY_INNE_KEY8] = page.textBoxInneTorbieleKom.Text;
 				this[ZMIANY8] = GetRadioData(page.ZmianyOgniskoweGroup);
 			}
@@ -147,12 +147,12 @@ namespace Lormebex.Piersi
 			base.SetData(control);
 			
 			if (control is Page7) {
-				Page7 page = (Page7)(control);
+				Page7 page = (Page7)control;
 				page.textBoxInneTorbieleKom.Text = GetString(ZMIANY_INNE_KEY7);
 				SetRadioData(ZMIANY7, page.ZmianyOgniskoweGroup);
 			}
 			if (control is Page8) {
-				Page8 page = (Page8)(control);
+				Page8 page = (Page8)control;
 				page.textBoxInneTorbieleKom.Text = GetString(ZMIANY_INNE_KEY8);
 				SetRadioData(ZMIANY8, page.ZmianyOgniskoweGroup);
 			}
@@ -190,8 +190,8 @@ namespace Lormebex.Piersi
 		
 		public override Render FillRender(Render render)
 		{
-			int lewyUsuniecie = (int)(((AbstractDataModule)this[BUDOWA_LEWY_KEY])[BudowaDataModule.USUNIECIE_KEY]);
-			int prawyUsuniecie = (int)(((AbstractDataModule)this[BUDOWA_PRAWY_KEY])[BudowaDataModule.USUNIECIE_KEY]);
+			int lewyUsuniecie = ((AbstractDataModule)this[BUDOWA_LEWY_KEY]).GetInt(BudowaDataModule.USUNIECIE_KEY);
+			int prawyUsuniecie = ((AbstractDataModule)this[BUDOWA_PRAWY_KEY]).GetInt(BudowaDataModule.USUNIECIE_KEY);
 			
 			render = base.FillRender(render);
 			render.NewLine();
@@ -404,13 +404,13 @@ namespace Lormebex.Piersi
 		 	{
 				wskaz &=  ~bBIOPSJA;
 				stBIOPSJA = Strings.GetCombination(bBIOPSJA,Strings.Piersi.WSKAZANIA_2)+" ";
-				DataList listLewa1 = (DataList)(((AbstractDataModule)this[BUDOWA_LEWY_KEY])[BudowaDataModule.ZMIANY_OGNISKOWE_KEY]);
+				DataList listLewa1 = ((AbstractDataModule)this[BUDOWA_LEWY_KEY]).GetDataList(BudowaDataModule.ZMIANY_OGNISKOWE_KEY);
 				string strLewa1="";
 				GetListString(listLewa1,ZmianyOgniskoweDataModule.BIOPSJA_OB ,ref strLewa1);
 				if(strLewa1 != ""){
 					stBIOPSJA = stBIOPSJA + " ze zmiany w sutku lewym: " +strLewa1;
 				}
-				DataList listPrawa1 = (DataList)(((AbstractDataModule)this[BUDOWA_PRAWY_KEY])[BudowaDataModule.ZMIANY_OGNISKOWE_KEY]);
+				DataList listPrawa1 = ((AbstractDataModule)this[BUDOWA_PRAWY_KEY]).GetDataList(BudowaDataModule.ZMIANY_OGNISKOWE_KEY);
 				string strPrawa1="";
 				GetListString(listPrawa1,ZmianyOgniskoweDataModule.BIOPSJA_OB ,ref strPrawa1);
 				if(strPrawa1 != ""){
@@ -424,13 +424,13 @@ namespace Lormebex.Piersi
 		 	{
 				wskaz &=  ~bBIOPSJA_G;
 				stBIOPSJA_G = Strings.GetCombination(bBIOPSJA_G,Strings.Piersi.WSKAZANIA_2)+" ";
-				DataList listLewa = (DataList)(((AbstractDataModule)this[BUDOWA_LEWY_KEY])[BudowaDataModule.ZMIANY_OGNISKOWE_KEY]);
+				DataList listLewa = ((AbstractDataModule)this[BUDOWA_LEWY_KEY]).GetDataList(BudowaDataModule.ZMIANY_OGNISKOWE_KEY);
 				string strLewa="";
 				GetListString(listLewa,ZmianyOgniskoweDataModule.BIOPSJA_G_OB ,ref strLewa);
 				if(strLewa != "")
 					stBIOPSJA_G = stBIOPSJA_G + " ze zmiany w sutku lewym: " +strLewa;
 				
-				DataList listPrawa = (DataList)(((AbstractDataModule)this[BUDOWA_PRAWY_KEY])[BudowaDataModule.ZMIANY_OGNISKOWE_KEY]);
+				DataList listPrawa = ((AbstractDataModule)this[BUDOWA_PRAWY_KEY]).GetDataList(BudowaDataModule.ZMIANY_OGNISKOWE_KEY);
 				string strPrawa="";
 				GetListString(listPrawa,ZmianyOgniskoweDataModule.BIOPSJA_G_OB ,ref strPrawa);
 				if(strPrawa != ""){
@@ -443,14 +443,14 @@ namespace Lormebex.Piersi
 		 	{
 				wskaz &=  ~bOproznienie;
 				stOproznienie = Strings.GetCombination(bOproznienie,Strings.Piersi.WSKAZANIA_2)+" ";
-				DataList listLewa = (DataList)(((AbstractDataModule)this[BUDOWA_LEWY_KEY])[BudowaDataModule.ZMIANY_OGNISKOWE_KEY]);
+				DataList listLewa = ((AbstractDataModule)this[BUDOWA_LEWY_KEY]).GetDataList(BudowaDataModule.ZMIANY_OGNISKOWE_KEY);
 				string strLewa="";
 				GetListString(listLewa,ZmianyOgniskoweDataModule.OPROZNIENIE_OB ,ref strLewa);
 				if(strLewa != ""){
 					stOproznienie = stOproznienie + " ze zmiany w sutku lewym: " +strLewa;
 				}
 				
-				DataList listPrawa = (DataList)(((AbstractDataModule)this[BUDOWA_PRAWY_KEY])[BudowaDataModule.ZMIANY_OGNISKOWE_KEY]);
+				DataList listPrawa = ((AbstractDataModule)this[BUDOWA_PRAWY_KEY]).GetDataList(BudowaDataModule.ZMIANY_OGNISKOWE_KEY);
 				string strPrawa="";
 				GetListString(listPrawa,ZmianyOgniskoweDataModule.OPROZNIENIE_OB ,ref strPrawa);
 				if(strPrawa != ""){

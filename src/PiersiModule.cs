@@ -14,13 +14,13 @@ namespace Lormebex.Piersi
 		
 		public override void GetData()
 		{
-			PiersiControl controlCustom = (PiersiControl)(this.control);
+			PiersiControl controlCustom = (PiersiControl)this.control;
 			data.GetData(controlCustom.Page1, controlCustom.Page2, controlCustom.Page3, controlCustom.Page4, controlCustom.Page7, controlCustom.Page8, controlCustom.Page6, controlCustom.PageSuma);
 		}
 		
 		public override void SetData()
 		{
-			PiersiControl controlCustom = (PiersiControl)(this.control);
+			PiersiControl controlCustom = (PiersiControl)this.control;
 			data.SetData(controlCustom.Page1, controlCustom.Page2, controlCustom.Page3, controlCustom.Page4, controlCustom.Page7, controlCustom.Page8, controlCustom.Page6, controlCustom.PageSuma);
 		}
 		

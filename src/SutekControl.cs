@@ -493,15 +493,15 @@ namespace Lormebex.Piersi
 		public override void Initialize() 
 		{
 			base.Initialize();
-			base[POSZERZONY_KEY] = 1;
-			base[NIEPOSZERZONY_SRED_KEY] = 0;
-			base[ODCINKOWO_DLUG_KEY] = 0;
-			base[ODCINKOWO_SRED_KEY] = 0;
-			base[POSZERZONE_SRED_KEY] = 0;
-			base[POSZERZONE_BRZEGI_KEY] = 1;
-			base[ZMIANY_OB_KEY] = 1;
-			base[ZMIANY_KEY] = new DataList(typeof(ZmianaSutekDataModule));
-			base[KOMENTARZ_KEY] = "";
+			this[POSZERZONY_KEY] = 1;
+			this[NIEPOSZERZONY_SRED_KEY] = 0;
+			this[ODCINKOWO_DLUG_KEY] = 0;
+			this[ODCINKOWO_SRED_KEY] = 0;
+			this[POSZERZONE_SRED_KEY] = 0;
+			this[POSZERZONE_BRZEGI_KEY] = 1;
+			this[ZMIANY_OB_KEY] = 1;
+			this[ZMIANY_KEY] = new DataList(typeof(ZmianaSutekDataModule));
+			this[KOMENTARZ_KEY] = "";
 		}
 
 		public override DataMap GetDataMap(Control control)
@@ -537,13 +537,13 @@ namespace Lormebex.Piersi
 
 		public override Lormebex.Printing.Render FillRender(Render render)
 		{
-			int p = base.GetInt(POSZERZONY_KEY);
+			int p = GetInt(POSZERZONY_KEY);
 			if(p == 1)
 			{
 				render.Write("nie poszerzone");
-				if(!base.EmptyVal(NIEPOSZERZONY_SRED_KEY))
+				if(!EmptyVal(NIEPOSZERZONY_SRED_KEY))
 				{
-					render.Write(", średnicy " + base.GetInt(NIEPOSZERZONY_SRED_KEY).ToString() + "\u00A0mm");
+					render.Write(", średnicy " + GetInt(NIEPOSZERZONY_SRED_KEY) + "\u00A0mm");
 				}
 			}
 			if(p == 2)
@@ -551,13 +551,13 @@ namespace Lormebex.Piersi
 				render.Font(Render.DefaultUnderlineFont);
 				render.Write("odcinkowo_poszerzone ");
 				render.Font(Render.DefaultFont);
-				if(!base.EmptyVal(ODCINKOWO_DLUG_KEY))
+				if(!EmptyVal(ODCINKOWO_DLUG_KEY))
 				{
-					render.Write("na długości " + base.GetInt(ODCINKOWO_DLUG_KEY).ToString() + "\u00A0mm ");
+					render.Write("na długości " + GetInt(ODCINKOWO_DLUG_KEY) + "\u00A0mm ");
 				}
-				if(!base.EmptyVal(ODCINKOWO_SRED_KEY))
+				if(!EmptyVal(ODCINKOWO_SRED_KEY))
 				{
-					render.Write("średnicy " + base.GetInt(ODCINKOWO_SRED_KEY).ToString() + "\u00A0mm");
+					render.Write("średnicy " + GetInt(ODCINKOWO_SRED_KEY) + "\u00A0mm");
 				}
 			}
 			if(p == 3)
@@ -565,11 +565,11 @@ namespace Lormebex.Piersi
 				render.Font(Render.DefaultUnderlineFont);
 				render.Write("poszerzone");
 				render.Font(Render.DefaultFont);
-				if(!base.EmptyVal(POSZERZONE_SRED_KEY))
+				if(!EmptyVal(POSZERZONE_SRED_KEY))
 				{
-					render.Write(", średnicy " + base.GetInt(POSZERZONE_SRED_KEY).ToString() + "\u00A0mm");
+					render.Write(", średnicy " + GetInt(POSZERZONE_SRED_KEY) + "\u00A0mm");
 				}
-				int b = base.GetInt(POSZERZONE_BRZEGI_KEY);
+				int b = GetInt(POSZERZONE_BRZEGI_KEY);
 				render.Write(", brzegi ");
 				if(b == 1)
 				{
@@ -582,7 +582,7 @@ namespace Lormebex.Piersi
 			}
 
 			render.NewLine();
-			int z = base.GetInt(ZMIANY_OB_KEY);
+			int z = GetInt(ZMIANY_OB_KEY);
 
 			if(z == 1)
 			{
@@ -595,17 +595,17 @@ namespace Lormebex.Piersi
 				render.Write("Zmiany_tkankowe_w_przewodzie: ");
 				render.Font(Render.DefaultFont);
 				render.NewLine();
-				DataList list = base.GetDataList(ZMIANY_KEY);
+				DataList list = GetDataList(ZMIANY_KEY);
 				for(int j = 1; j <= list.Count; j++)
 				{
-					render.Write("Zmiana " + j.ToString() + ". ");
+					render.Write("Zmiana " + j + ". ");
 					render.SetMargin();
 					render = list[j].FillRender(render);
 					render.ResetMargin();
 				}
 			}
 
-			if(!base.EmptyVal(KOMENTARZ_KEY))
+			if(!EmptyVal(KOMENTARZ_KEY))
 			{
 				render.Write(GetString(KOMENTARZ_KEY));
 				render.NewLine();

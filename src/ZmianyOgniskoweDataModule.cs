@@ -128,8 +128,7 @@ namespace Lormebex.Piersi
 			render.Write("Typ zmiany: ");
 
 			int val = GetInt(ZMIANA_KEY);
-			string tmp = Strings.GetString(val, Strings.Piersi.TYP_ZMIANY);
-			render.Write(tmp);
+			render.Write(Strings.GetString(val, Strings.Piersi.TYP_ZMIANY));
 
 			if (val == 5)
 			{
