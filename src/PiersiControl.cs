@@ -92,18 +92,18 @@ namespace Lormebex.Piersi
 
     public void OnZmianyChanged(Object sender, EventArgs args)
     {      
-      CheckedListBox NaukoweOproznienie = null;          
-      CheckedListBox NaukoweBiopsja = null;
-      CheckedListBox NaukoweBiopsjaGrub = null;
+      CheckedListBox WskazaniaOproznienie = null;          
+      CheckedListBox WskazaniaBiopsja = null;
+      CheckedListBox WskazaniaBiopsjaGrub = null;
       int currentItem = -1;
       DataList zmiany = null;
       ZmianyOgniskowe zmianyControl = null;
 
       if (sender == Page7 || sender == Page7.ZmianyOgniskowe)
       {        
-        NaukoweBiopsja = Page6.BiopsjaL;
-        NaukoweBiopsjaGrub = Page6.BiopsjaGL;
-        NaukoweOproznienie = Page6.OproznienieL;
+        WskazaniaBiopsja = Page6.BiopsjaL;
+        WskazaniaBiopsjaGrub = Page6.BiopsjaGL;
+        WskazaniaOproznienie = Page6.OproznienieL;
          if (sender == Page7.ZmianyOgniskowe)
           currentItem = Page7.ZmianySelector.CurrentItem;
 
@@ -113,71 +113,71 @@ namespace Lormebex.Piersi
 
       if (sender == Page8 || sender == Page8.ZmianyOgniskowe)
       {        
-        NaukoweBiopsja = Page6.BiopsjaP;
-        NaukoweBiopsjaGrub = Page6.BiopsjaGP;
-        NaukoweOproznienie = Page6.OproznienieP;
+        WskazaniaBiopsja = Page6.BiopsjaP;
+        WskazaniaBiopsjaGrub = Page6.BiopsjaGP;
+        WskazaniaOproznienie = Page6.OproznienieP;
         if (sender == Page8.ZmianyOgniskowe)
           currentItem = Page8.ZmianySelector.CurrentItem;
 
         zmiany = Page8.ZmianySelector.DataList;
         zmianyControl = Page8.ZmianyOgniskowe;
       }
-      //usuwamy naukowe i dodajemy z powrotem na nową pozycje
-      if (currentItem > 0 && NaukoweBiopsja.Items.Count > 0)
+      //usuwamy wskazania i dodajemy z powrotem na nową pozycje
+      if (currentItem > 0 && WskazaniaBiopsja.Items.Count > 0)
       {
         ZmianyOgniskoweDataModule dataModule = new ZmianyOgniskoweDataModule();
         int RadioData = dataModule.GetRadioData(zmianyControl.TypZmianyGroup);      
         string typZmiany = Strings.GetString(RadioData , Strings.Piersi.TYP_ZMIANY);
-        object obj = NaukoweBiopsja.Items[currentItem - 1];      
+        object obj = WskazaniaBiopsja.Items[currentItem - 1];      
         int index = GetOproznienieIndex(currentItem, zmiany);
         
-        CheckState NaukoweBiopsjaState = CheckState.Unchecked;
-        if (NaukoweBiopsja.CheckedItems.Contains(obj))
-          NaukoweBiopsjaState = CheckState.Checked;        
+        CheckState WskazaniaBiopsjaState = CheckState.Unchecked;
+        if (WskazaniaBiopsja.CheckedItems.Contains(obj))
+          WskazaniaBiopsjaState = CheckState.Checked;        
 
-        CheckState NaukoweBiopsjaGrubState = CheckState.Unchecked;
-        if (NaukoweBiopsjaGrub.CheckedItems.Contains(obj))
-          NaukoweBiopsjaGrubState = CheckState.Checked;
+        CheckState WskazaniaBiopsjaGrubState = CheckState.Unchecked;
+        if (WskazaniaBiopsjaGrub.CheckedItems.Contains(obj))
+          WskazaniaBiopsjaGrubState = CheckState.Checked;
 
-        NaukoweBiopsja.Items.RemoveAt(currentItem-1);
-        NaukoweBiopsja.Items.Insert(currentItem - 1, "zmiana " + currentItem + " (" + typZmiany + ")");
+        WskazaniaBiopsja.Items.RemoveAt(currentItem-1);
+        WskazaniaBiopsja.Items.Insert(currentItem - 1, "zmiana " + currentItem + " (" + typZmiany + ")");
 
-        NaukoweBiopsjaGrub.Items.RemoveAt(currentItem-1);
-        NaukoweBiopsjaGrub.Items.Insert(currentItem - 1, "zmiana " + currentItem + " (" + typZmiany + ")");
+        WskazaniaBiopsjaGrub.Items.RemoveAt(currentItem-1);
+        WskazaniaBiopsjaGrub.Items.Insert(currentItem - 1, "zmiana " + currentItem + " (" + typZmiany + ")");
 
         if (RadioData == 5) //proste płynowe
         {
-          if (!NaukoweOproznienie.Items.Contains(obj))
+          if (!WskazaniaOproznienie.Items.Contains(obj))
           {        
-            NaukoweOproznienie.Items.Insert(index, "zmiana " + currentItem + " (" + typZmiany + ")");
+            WskazaniaOproznienie.Items.Insert(index, "zmiana " + currentItem + " (" + typZmiany + ")");
           }
         }
         else
         {
-          if (NaukoweOproznienie.Items.Contains(obj))
-            NaukoweOproznienie.Items.Remove(obj);
+          if (WskazaniaOproznienie.Items.Contains(obj))
+            WskazaniaOproznienie.Items.Remove(obj);
         }
         
-        if (NaukoweBiopsjaState == CheckState.Checked)
-          NaukoweBiopsja.SetItemChecked(currentItem - 1, true);
+        if (WskazaniaBiopsjaState == CheckState.Checked)
+          WskazaniaBiopsja.SetItemChecked(currentItem - 1, true);
         
-        if (NaukoweBiopsjaGrubState== CheckState.Checked)
-          NaukoweBiopsjaGrub.SetItemChecked(currentItem - 1 , true);       
+        if (WskazaniaBiopsjaGrubState== CheckState.Checked)
+          WskazaniaBiopsjaGrub.SetItemChecked(currentItem - 1 , true);       
       }
       else
         if (currentItem <= 0)
       {
-        NaukoweBiopsja.Items.Clear();
-        NaukoweBiopsjaGrub.Items.Clear();
-        NaukoweOproznienie.Items.Clear();
+        WskazaniaBiopsja.Items.Clear();
+        WskazaniaBiopsjaGrub.Items.Clear();
+        WskazaniaOproznienie.Items.Clear();
         for (int i = 1; i <= zmiany.Count; i++)
         {
           int RadioData = zmiany[i].GetInt(ZmianyOgniskoweDataModule.ZMIANA_KEY);
           string typZmiany = Strings.GetString(RadioData , Strings.Piersi.TYP_ZMIANY);
-          NaukoweBiopsja.Items.Add("zmiana " + i + " (" + typZmiany + ")", CheckState.Unchecked);
-          NaukoweBiopsjaGrub.Items.Add("zmiana " + i + " (" + typZmiany + ")", CheckState.Unchecked);
+          WskazaniaBiopsja.Items.Add("zmiana " + i + " (" + typZmiany + ")", CheckState.Unchecked);
+          WskazaniaBiopsjaGrub.Items.Add("zmiana " + i + " (" + typZmiany + ")", CheckState.Unchecked);
           if (RadioData == 5)
-            NaukoweOproznienie.Items.Add("zmiana " + i + " (" + typZmiany + ")", CheckState.Unchecked);
+            WskazaniaOproznienie.Items.Add("zmiana " + i + " (" + typZmiany + ")", CheckState.Unchecked);
         }
       }       
     }
